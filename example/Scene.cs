@@ -8,7 +8,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 var c = new AnimController { exitPanel = new GameObject(), tgexit = new Toggle() };
-for (int i = 0; i < 19; i++)
+for (int i = 0; i < c.toggleButton.Length; i++)
 {
     c.toggleButton[i] = new Toggle();
     c.toggleButton[i].gameObject.components.Add(new AudioSource());
@@ -16,7 +16,7 @@ for (int i = 0; i < 19; i++)
     c.background[i].components.Add(new Animator());
 }
 void Call(string name) => typeof(AnimController).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, null);
-string List(Func<int, bool> f) => string.Join(" ", Enumerable.Range(0, 19).Where(f));
+string List(Func<int, bool> f) => string.Join(" ", Enumerable.Range(0, c.toggleButton.Length).Where(f));
 Call("Start");
 string line;
 while ((line = Console.ReadLine()) != null)
